@@ -1,0 +1,12 @@
+namespace GooglePlayGames
+{
+    public class PluginVersion
+    {
+        /// <summary>
+        /// Numeric form of the version string, for ordered comparisons.
+        /// </summary>
+        public const int VersionInt = 2306;
+        public const string VersionString = "0.9.02";
+        public const long MinGmsCoreVersionCode = 4452000;
+    }
+}
