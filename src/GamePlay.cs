@@ -1365,6 +1365,7 @@ TimpPatrateAlbastre=1.5f;
 			} else {
 				if (playWrong == true)
 				{
+					TimpDelayGameover=Time.time;
 					WrongButton.Play();
 					playWrong = false;
 				}
@@ -1379,6 +1380,7 @@ TimpPatrateAlbastre=1.5f;
 				Button[Pad9 - 1] = ReferintaButonApasat;
 				Button[Pad10 - 1] = ReferintaButonApasat;
 				Button[PressedButton - 1] = ReferintaButonGresit;
+			StartPlay = false;
 
 				GameOver ();
 				

@@ -133,4 +133,24 @@ public class GamePlayTests {
 		play.Wait(1f);
 		Assert.Single(play.Log, line => line == "sound click");
 	}
+
+	[Fact]
+	public void FromLevelSixAWrongTapStillEndsTheAttempt () {
+		Play play = new Play();
+		for (int level = 1; level <= 5; level++) {
+			List<string> levelTargets = play.Targets();
+			Assert.Equal(4 + level, levelTargets.Count);
+			play.Complete(levelTargets);
+		}
+		List<string> targets = play.Targets();
+		Assert.Equal(10, targets.Count);
+		foreach (string target in targets.Take(8)) {
+			play.TapAt(target);
+		}
+		play.TapWrong(targets);
+		play.TapAt(targets[8]);
+		play.Wait(2f);
+		Assert.DoesNotContain("LEVEL7", play.Labels("Scris"));
+		Assert.Contains(play.Drawn, control => control.StartsWith("texture PopUp "));
+	}
 }
