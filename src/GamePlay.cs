@@ -817,7 +817,8 @@ TimpPatrateAlbastre=1.5f;
 				
 				Button[PressedButton - 1] = ReferintaButonApasat;
 				// Reaching Level means every target was tapped: a repeat tap of a tile is
-				// cancelled in PentruButoane, and any non-target tap ends the attempt.
+				// cancelled once, by the tile's handler or PentruButoane, and any non-target tap
+				// ends the attempt.
 				if (ContorApasari == Level) {
                     // Only frames within 0.1 s of the final tap start the sound.
                     if (Time.time - timpFlickFlak < 0.1f)
@@ -1391,14 +1392,16 @@ TimpPatrateAlbastre=1.5f;
 	/// <summary>
 	/// Called on every counted tap. Stamps timpFlickFlak, which times the completion blink and
 	/// sound. Also undoes the caller's ContorApasari++ when this tile was already tapped in the
-	/// current attempt. Example: tapping tile 7, then tile 3, then tile 7 again counts tile 7 once.
+	/// current attempt, but not by the previous tap, which the caller undoes itself. Example:
+	/// tapping tile 7, then tile 3, then tile 7 again counts tile 7 once.
 	/// </summary>
 	void PentruButoane()
 	{
 		timpFlickFlak = Time.time;
 		// PressedButton is 1-based, so tile n lives at BUGfixer[n - 1]. A 0 here means the tile
-		// was already tapped since the last BUGS call.
-		if(BUGfixer[PressedButton-1]==0)
+		// was already tapped since the last BUGS call. prevPressedButton still holds the previous
+		// tap here.
+		if(BUGfixer[PressedButton-1]==0 && prevPressedButton != PressedButton)
 		{
 			ContorApasari--;
 		}

@@ -6,6 +6,9 @@ public class GamePlayTests {
 
 	[Theory]
 	[InlineData(new[] { 0, 1, 2, 3, 4 })]
+	// A target tapped twice in a row, and one tapped again later, each count once.
+	[InlineData(new[] { 0, 0, 1, 2, 3, 4 })]
+	[InlineData(new[] { 0, 1, 0, 2, 3, 4 })]
 	public void TappingEveryTargetCompletesTheLevel (int[] order) {
 		Play play = new Play();
 		List<string> targets = play.Targets();
