@@ -92,8 +92,8 @@ public class GamePlayTests {
 		Assert.Equal(6, targets.Count);
 		play.TapWrong(targets);
 		play.TapAt(Play.Place(play.Tiles[0]));
+		Assert.DoesNotContain(play.Drawn, control => control.StartsWith("texture PopUp "));
 		play.Wait(2.5f);
-		Assert.DoesNotContain(play.Log, line => line.StartsWith("sound GameOverClip"));
 		Assert.Equal("scene GameOver", play.Log.Last());
 	}
 
