@@ -170,6 +170,11 @@ namespace UnityEngine
 		}
 	}
 
+	public enum RuntimePlatform {
+		IPhonePlayer = 8,
+		Android = 11
+	}
+
 	public static class Application {
 		/// <summary>
 		/// Scene names in build order, set by the host; a load asked for waits in
@@ -180,6 +185,8 @@ namespace UnityEngine
 
 		public static int loadedLevel { get; internal set; }
 		public static bool isEditor { get; internal set; }
+		// The host stands for the game's Android phone.
+		public static RuntimePlatform platform { get; internal set; } = RuntimePlatform.Android;
 
 		public static void LoadLevel (string name) {
 			LoadLevel(Array.IndexOf(levels, name));

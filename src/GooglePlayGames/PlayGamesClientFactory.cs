@@ -11,8 +11,9 @@ namespace GooglePlayGames
     class PlayGamesClientFactory
     {
         internal static IPlayGamesClient GetPlatformPlayGamesClient() {
-                // The editor gets a dummy client, so the Android plugin is never touched there.
-                if (Application.isEditor)
+                // The editor and the other platforms get a dummy client, so the Android plugin is
+                // only touched on Android.
+                if (Application.isEditor || Application.platform != RuntimePlatform.Android)
                     return new GooglePlayGames.BasicApi.DummyClient();
 
                 return new GooglePlayGames.Android.AndroidClient();

@@ -8,7 +8,7 @@ namespace GooglePlayGames.BasicApi
     }
 
     /// <summary>
-    /// The client of the editor, where the platform's service is not there.
+    /// The client of the editor and of the platforms other than Android, where the service is not there.
     /// </summary>
     public class DummyClient : IPlayGamesClient
     {
